@@ -1,0 +1,9 @@
+/*
+ * Declares a pending friend addition.
+ */
+namespace _7xqHelper
+{
+    public class WaitForAddFriend
+    {
+    }
+}
